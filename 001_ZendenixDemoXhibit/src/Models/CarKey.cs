@@ -360,5 +360,9 @@ namespace Zendenix.Demo.Xhibit.Models
                 }
             }
         }
+
+        public bool HasValidFrom => ValidFrom != null;
+
+        public bool HasValidTo => ValidTo != null;
     }
 }

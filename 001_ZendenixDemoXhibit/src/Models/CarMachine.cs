@@ -139,7 +139,7 @@ namespace Zendenix.Demo.Xhibit.Models
 
         public void UpdateFromNeonFile(INeonFile neonFile)
         {
-            if (neonFile.FileState == NeonFileState.PERSONALIZED)
+            if (neonFile.FileState == NeonFileState.Deployed)
             {
                 string chassisNumber = GetChassisNumberFromNeonFile(neonFile);
 
@@ -151,7 +151,7 @@ namespace Zendenix.Demo.Xhibit.Models
                     RaisePropertyChanged(nameof(CarKey));
                 }
             }
-            else if (neonFile.FileState == NeonFileState.EXPIRED)
+            else if (neonFile.FileState == NeonFileState.Removed)
             {
                 string chassisNumber = GetChassisNumberFromNeonFile(neonFile);
                 RemoveCarKeyForChassisNumber(chassisNumber);
@@ -366,7 +366,7 @@ namespace Zendenix.Demo.Xhibit.Models
 
         private void SendCarCommandMessage(CarActionCommand command)
         {
-            _sdkService.SendLcMessageToReader(command.ToByte());
+            _sdkService.SendLcMessageToReader(command.ToByte(), LcMessageMode.KeepOpen, RfInterface.BluetoothLePeripheral);
         }
 
         private void ResetKeepActive()

@@ -77,7 +77,7 @@ namespace Zendenix.Demo.Xhibit.Models
                 case ParkingCommandType.ClientConfirms:
                 case ParkingCommandType.ClientOk:
                 default:
-                    command = new ParkingCommand(ParkingCommandType.ClientUnknownCmd);
+                    command = new ParkingCommand(ParkingCommandType.ClientInvalidCommand);
                     break;
             }
 

@@ -46,11 +46,11 @@ namespace Zendenix.Demo.Xhibit.Models
         //
         // Client has finished processing of commands from HOST when it
         // received ACTIVATE_BUTTON or DEACTIVATE_BUTTON.
-        ClientButtonActivated = 0xBA,     // BUTTON_ACTIVATED
+        ClientConfirms = 0xBA,     // BUTTON_ACTIVATED
         /// <summary>
         /// Sent only after the client has finished processing the host's DEACTIVATE_BUTTON command.
         /// </summary>
-        ClientButtonDeactivated = 0xBD,   // BUTTON_DEACTIVATED
+        ClientOk = 0xBD,   // BUTTON_DEACTIVATED
 
         // *** for the initial phase Parking In.
         // *** for phases Parking Out and Exceptional Parking Out.

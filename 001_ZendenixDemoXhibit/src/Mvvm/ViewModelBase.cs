@@ -150,7 +150,7 @@ namespace Zendenix.Demo.Xhibit.Mvvm
         private void EvaluateNeonFileDeploymentState(INeonFile neonFile = null)
         {
             // if we hand over a file it's asumed to be the correct project's file already
-            if (neonFile?.FileState != NeonFileState.DeployedActiveTagIdKey)
+            if (neonFile?.FileState != NeonFileState.Deployed)
             {
                 neonFile = GetDeployedNeonFileForProject();
             }
@@ -170,7 +170,7 @@ namespace Zendenix.Demo.Xhibit.Mvvm
             }
             try
             {
-                foreach (INeonFile file in SdkService.GetAllNeonFilesWithState(NeonFileState.DeployedActiveTagIdKey))
+                foreach (INeonFile file in SdkService.GetAllNeonFilesWithState(NeonFileState.Deployed))
                 {
                     if (file.LcProjectId == ProjectId)
                     {

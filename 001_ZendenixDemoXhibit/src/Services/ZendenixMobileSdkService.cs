@@ -15,6 +15,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Timers;
 using Xamarin.Forms;
+using ViewModelBase = Zendenix.Demo.Xhibit.Mvvm.ViewModelBase;
 
 // Mutable caution: Some Getter return lists will never change, the others do!
 namespace Zendenix.Demo.Xhibit.Services
@@ -1018,7 +1019,7 @@ namespace Zendenix.Demo.Xhibit.Services
                 }
                 if (viewModelHolder.ShallSetProjectFileAsDefault(file))
                 {
-                    _sdkManager.SetNeonFileDefaultActive(file, NeonFileDefaultMode.Credentials, true);
+                    _sdkManager.SetNeonFileDefaultActive(file, NeonFileDefaultMode.LcProjectDefault, true);
                 }
             }
             else

@@ -12,10 +12,10 @@ namespace Zendenix.Demo.Xhibit.Utils
         #region methods
 
         /// <summary>
-        /// Reports the exception to App Center with the calling method, source and message. On iOS
-        /// it is passed to the native handler first and still tracked afterwards.
+        /// Reports the exception to App Center with the calling method, source and message. When
+        /// displayUnexpectedError is set (iOS), it goes to the native handler first and is still tracked.
         /// </summary>
-        public static void HandleException(Exception e, bool isIosEnvironment = false)
+        public static void HandleException(Exception e, bool displayUnexpectedError = false)
         {
             var trace = new StackTrace();
             // Frame 0 is this method, so frame 1 is the method that called HandleException.
@@ -27,7 +27,7 @@ namespace Zendenix.Demo.Xhibit.Utils
                 {"message", e.Message},
             };
 
-            if (isIosEnvironment)
+            if (displayUnexpectedError)
             {
                 var nativeHandler = DependencyService.Get<INativeErrorHandler>();
                 nativeHandler.HandleNSErrorException(e, properties);

@@ -46,7 +46,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override string Title => "Arcade";
         public override long ProjectId => 40240990;
-        public override RfInterface PreferredBleRole => RfInterface.Central;
+        public override RfInterface PreferredBleRole => RfInterface.BluetoothLeCentral;
 
         /// <summary>
         /// Subscribes to Elapsed on each activation and unsubscribes on deactivation, so the two
@@ -340,7 +340,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         #region reader communication
 
         /// <summary>
-        /// Nothing is sent when serialization gives null. Always sent over the Central role,
+        /// Nothing is sent when serialization gives null. Always sent over the BLE central interface,
         /// matching PreferredBleRole.
         /// </summary>
         void SendArcadeCommand(ArcadeCommand cmd, bool encryped)
@@ -353,7 +353,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
                     ? LcMessageMode.Encrypted
                     : LcMessageMode.Clear;
 
-                SdkService.SendLcMessageToReader(data, mode, RfInterface.Central);
+                SdkService.SendLcMessageToReader(data, mode, RfInterface.BluetoothLeCentral);
             }
         }
 

@@ -20,7 +20,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override string Title => "Wakeup";
         public override long ProjectId => 73517521;
-        public override RfInterface PreferredBleRole => RfInterface.Peripheral;
+        public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
         protected override System.Threading.Tasks.Task DidBecomeActiveProjectAsync()
         {

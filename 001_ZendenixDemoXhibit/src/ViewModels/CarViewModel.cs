@@ -28,7 +28,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override long ProjectId => 55456148;
 
-        public override RfInterface PreferredBleRole => RfInterface.ZendenixNearfield;
+        public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
 		public override bool KeepProjectActive
 		{
@@ -65,7 +65,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
             // through BackendFileForProjectChanged.
             if (!initialized)
             {
-                var files = SdkService.GetAllNeonFilesWithState(NeonFileState.KeephandleInReader)
+                var files = SdkService.GetAllNeonFilesWithState(NeonFileState.Deployed)
                                       .Where(file => file.LcProjectId == ProjectId).ToList();
 
                 CarMachine.InitializeFromFiles(files);
@@ -117,7 +117,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         {
             // The file list is re-read instead of using the changed file alone, so
             // HasMultipleAvailableKeys reflects every file of this project.
-            var files = SdkService.GetAllNeonFilesWithState(NeonFileState.KeephandleInReader)
+            var files = SdkService.GetAllNeonFilesWithState(NeonFileState.Deployed)
                                   .Where(neonFile => neonFile.LcProjectId == ProjectId)
                                   .ToList();
             EvaluateCarKeySelectionStateForFiles(files);
@@ -142,7 +142,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         }
 
         public List<string> AvailableCarKeys =>
-            SdkService.GetAllNeonFilesWithState(NeonFileState.KeephandleInReader)
+            SdkService.GetAllNeonFilesWithState(NeonFileState.Deployed)
                       .Where(file => file.LcProjectId == ProjectId)
                       .Select(file => file.DisplayName)
                       .ToList();
@@ -160,11 +160,11 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         /// </summary>
         public bool CanUnlockDoors => (CarMachine.HasCarConnection &&
                                       CarMachine.CarKey is { } key 
-                                      && key.DoorAccessRight != CarCommandDoorAccessRightTag.DoorAccessRight.NoAccess) == true;
+                                      && key.DoorAccessRight != CarCommandDoorAccessRightTag.DoorAccessRight.NoRight) == true;
 
         public bool CanLockDoors => (CarMachine.HasCarConnection && 
                                      CarMachine.CarKey is { } key 
-                                     && key.DoorAccessRight != CarCommandDoorAccessRightTag.DoorAccessRight.NoAccess) == true;
+                                     && key.DoorAccessRight != CarCommandDoorAccessRightTag.DoorAccessRight.NoRight) == true;
 
         public bool CanOpenTrunk => (CarMachine.HasCarConnection && 
                                     CarMachine.CarKey is { } key 
@@ -193,7 +193,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 		RelayCommand<string> _selectActiveKeyCommand;
 		public RelayCommand<string> SelectActiveKeyCommand =>
 		    _selectActiveKeyCommand ?? (_selectActiveKeyCommand = new RelayCommand<string>((filename => {
-                var file = SdkService.GetAllNeonFilesWithState(NeonFileState.KeephandleInReader)
+                var file = SdkService.GetAllNeonFilesWithState(NeonFileState.Deployed)
                                      .Where(neonfile => neonfile.LcProjectId == ProjectId
                                                         && neonfile.DisplayName == filename)
                                      .FirstOrDefault();

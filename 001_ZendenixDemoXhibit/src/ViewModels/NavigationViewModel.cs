@@ -15,6 +15,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
             {"Box", new BoxPage() },
             {"Car", new CarPage() },
             {"Arcade", new ArcadePage() },
+            {"Parking", new ParkingPage() },
 			{"Settings", new SettingsPage() }
         };
 

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Timers;
 using GalaSoft.MvvmLight.Command;
-using Zendenix.Demo.Xhibit.Extensions;
 using Zendenix.Demo.Xhibit.Models;
 using Zendenix.Demo.Xhibit.Mvvm;
 using Zendenix.MobileSdk.Abstraction;
@@ -20,7 +19,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override long ProjectId => 55453796;
 
-        public override RfInterface PreferredBleRole => RfInterface.ZendenixNearfield;
+        public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
 
         TaskCompletionSource<bool> _tcs;
@@ -53,7 +52,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         RelayCommand _openBarrierCommand;
         public RelayCommand OpenBarrierCommand =>
             _openBarrierCommand ?? (_openBarrierCommand = new RelayCommand(()=>{
-                SendParkingCommandMessage(new ParkingCommand(ParkingCommandType.CompareTo));
+                SendParkingCommandMessage(new ParkingCommand(ParkingCommandType.ClientOpenBarrier));
             }, ()=> CanOpenBarrier));
 
         protected override Task DidBecomeActiveProjectAsync()
@@ -72,11 +71,11 @@ namespace Zendenix.Demo.Xhibit.ViewModels
             _keepActiveTimer.Stop();
             _keepActiveTimer.Elapsed -= KeepActiveElapsed;
             
-            // Built before the NoCommand message so that a fast reply can complete it; the token
+            // Built before the ClientInBackground message so that a fast reply can complete it; the token
             // completes it with false after 200 ms.
             _tcs = BuildPollingHoldbackTaskCompletionSource();
             
-            SendParkingCommandMessage(new ParkingCommand(ParkingCommandType.NoCommand));
+            SendParkingCommandMessage(new ParkingCommand(ParkingCommandType.ClientInBackground));
             
             Device.BeginInvokeOnMainThread(() =>
             {
@@ -139,7 +138,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         void SendParkingCommandMessage(ParkingCommand command)
         {
             SdkService.SendLcMessageToReader(command.ToByteData(), LcMessageMode.KeepOpen,
-                                             RfInterface.ZendenixNearfield);
+                                             RfInterface.BluetoothLePeripheral);
         }
     }
 }

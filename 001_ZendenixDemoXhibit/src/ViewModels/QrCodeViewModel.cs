@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Zendenix.Demo.Xhibit.Extensions;
 using Zendenix.Demo.Xhibit.Mvvm;
 using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.Interfaces;
@@ -18,7 +17,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override long ProjectId => 56163002;
 
-        public override RfInterface PreferredBleRole => RfInterface.ZendenixNearfield;
+        public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
         bool _hasDeployedMarker = false;
         public bool HasDeployedMarker
@@ -50,12 +49,12 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         }
 
         /// <summary>
-        /// With no file, or a file not in the KeephandleInReader state, it uses the file deployed
+        /// With no file, or a file not in the Deployed state, it uses the file deployed
         /// for the project; both callers always pass no file.
         /// </summary>
         void TrySetGuidString(INeonFile neonFile = null)
         {
-            if (neonFile == null || neonFile.FileState != NeonFileState.KeephandleInReader)
+            if (neonFile == null || neonFile.FileState != NeonFileState.Deployed)
             {
                 neonFile = GetDeployedNeonFileForProject();
             }

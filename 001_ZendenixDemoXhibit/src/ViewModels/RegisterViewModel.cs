@@ -24,7 +24,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override string Title => "Registration";
         public override long ProjectId => 0;
-        public override RfInterface PreferredBleRole => RfInterface.BlePeripheral;
+        public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
         /// <summary>
         /// The negated property is raised only when Set reports an actual change, so both bindings

@@ -22,7 +22,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override string Title => "Settings";
         public override long ProjectId => 0;
-        public override RfInterface PreferredBleRole => RfInterface.BlePeripheral;
+        public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
         public string AppVersionInfo => AppInfo.VersionString;
 

@@ -4,8 +4,13 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace Zendenix.Demo.Xhibit.Views {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class CarPage : ContentPage {
+		private CarPage _parent;
+		private ContentButton LockButton;
+		private SvgCachedImage LockIcon;
+		private ContentButton UnlockButton;
+		private SvgCachedImage UnlockIcon;
+
 		/// <summary>
 		/// Builds the page in code; styles and bindings must exist before the lock and unlock
 		/// buttons are stored, since their PropertyChanged handlers read them.
@@ -39,7 +44,7 @@ namespace Zendenix.Demo.Xhibit.Views {
 			Resources = resources;
 
 			SetBinding(BindingContextProperty, new Binding("[CarViewModel]", source: StaticResource("ViewModelLocator")));
-			SetBinding(TitleProperty, "Title");
+			this.SetBinding(TitleProperty, "Title");
 			Icon = "Car.png";
 
 			var permissionsItem = new ToolbarItem { Text = "Permissions", IconImageSource = "KeyIcon.png" };

@@ -5,6 +5,7 @@ using Xamarin.Essentials;
 
 using Zendenix.Demo.Xhibit.NativeInterfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Zendenix.Demo.Xhibit.Droid.NativeInterfaces.PermissionsManager_Android))]
 namespace Zendenix.Demo.Xhibit.Droid.NativeInterfaces
 {
     /// <summary>

@@ -6,6 +6,7 @@ using Zendenix.Demo.Xhibit.NativeInterfaces;
 
 using Zendenix.MobileSdk.Abstraction.Interfaces;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Zendenix.Demo.Xhibit.Droid.NativeInterfaces.ZendenixMobileSdkManagerFactory_Android))]
 namespace Zendenix.Demo.Xhibit.Droid.NativeInterfaces
 {
     /// <summary>

@@ -396,12 +396,12 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
 
 
 		/// <summary>
-		/// Only EncryptedMacedFileKeys is passed through. Every other mode, including future ones,
+		/// Only Encrypted is passed, as EncryptedMacedFileKeys. Every other mode, including future ones,
 		/// is sent as Plain.
 		/// </summary>
 		private Com.Zendenix.Mobile.Sdk.Api.Types.LcMessageMode GetNativeLcMessageMode(LcMessageMode messageMode)
 		{
-			return (messageMode == LcMessageMode.EncryptedMacedFileKeys) ? Com.Zendenix.Mobile.Sdk.Api.Types.LcMessageMode.EncryptedMacedFileKeys : Com.Zendenix.Mobile.Sdk.Api.Types.LcMessageMode.Plain;
+			return (messageMode == LcMessageMode.Encrypted) ? Com.Zendenix.Mobile.Sdk.Api.Types.LcMessageMode.EncryptedMacedFileKeys : Com.Zendenix.Mobile.Sdk.Api.Types.LcMessageMode.Plain;
 		}
 
 		/// <summary>
@@ -448,12 +448,12 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
 		}
 
 		/// <summary>
-		/// Anything other than BlePeripheral or NfcHce becomes BleCentral, so an unrecognised
+		/// Anything other than BluetoothLePeripheral or NfcHce becomes BleCentral, so an unrecognised
 		/// interface targets BLE central without any error.
 		/// </summary>
 		private Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface GetNativeRfInterface(RfInterface rfInterface)
 		{
-			if (rfInterface == RfInterface.BlePeripheral)
+			if (rfInterface == RfInterface.BluetoothLePeripheral)
 			{
 				return Com.Zendenix.Mobile.Sdk.Api.Types.RfInterface.BlePeripheral;
 			}

@@ -7,18 +7,33 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 	[Register ("com/zendenix/mobile/sdk/api/types/SdkErrorReason", "", "Com.Zendenix.Mobile.Sdk.Api.Types.ISdkErrorReasonInvoker")]
 	public partial interface ISdkErrorReason : IJavaObject, IJavaPeerable {
 
+		/// <summary>
+		/// A raw numeric code from the Java side; read it together with ReasonType to know which
+		/// code space it belongs to.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zendenix.mobile.sdk.api.types']/interface[@name='SdkErrorReason']/method[@name='getErrorCode' and count(parameter)=0]"
 		[Register ("getErrorCode", "()I", "GetGetErrorCodeHandler:Com.Zendenix.Mobile.Sdk.Api.Types.ISdkErrorReasonInvoker, Zendenix.MobileSdk.Android")]
 		int ErrorCode { get; }
 
+		/// <summary>
+		/// A free-text Java String, which may be null; do not parse it for logic.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zendenix.mobile.sdk.api.types']/interface[@name='SdkErrorReason']/method[@name='getErrorDescription' and count(parameter)=0]"
 		[Register ("getErrorDescription", "()Ljava/lang/String;", "GetGetErrorDescriptionHandler:Com.Zendenix.Mobile.Sdk.Api.Types.ISdkErrorReasonInvoker, Zendenix.MobileSdk.Android")]
 		string? ErrorDescription { get; }
 
+		/// <summary>
+		/// The Java type is the nested SdkErrorReason$Type, which the binding renames to
+		/// SdkErrorReasonType; the JNI signature must keep the '$' form.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zendenix.mobile.sdk.api.types']/interface[@name='SdkErrorReason']/method[@name='getReasonType' and count(parameter)=0]"
 		[Register ("getReasonType", "()Lcom/zendenix/mobile/sdk/api/types/SdkErrorReason$Type;", "GetGetReasonTypeHandler:Com.Zendenix.Mobile.Sdk.Api.Types.ISdkErrorReasonInvoker, Zendenix.MobileSdk.Android")]
 		global::Com.Zendenix.Mobile.Sdk.Api.Types.SdkErrorReasonType ReasonType { get; }
 
+		/// <summary>
+		/// Binds to the nested Java enum SdkErrorReason$SdkError; this type is distinct from the
+		/// top-level SdkError that ISdkStatus.Error returns.
+		/// </summary>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zendenix.mobile.sdk.api.types']/interface[@name='SdkErrorReason']/method[@name='getSdkErrorCode' and count(parameter)=0]"
 		[Register ("getSdkErrorCode", "()Lcom/zendenix/mobile/sdk/api/types/SdkErrorReason$SdkError;", "GetGetSdkErrorCodeHandler:Com.Zendenix.Mobile.Sdk.Api.Types.ISdkErrorReasonInvoker, Zendenix.MobileSdk.Android")]
 		global::Com.Zendenix.Mobile.Sdk.Api.Types.SdkErrorReasonSdkError SdkErrorCode { get; }

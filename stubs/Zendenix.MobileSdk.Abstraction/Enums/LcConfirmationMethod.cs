@@ -1,0 +1,12 @@
+// Stand-in for the maker's SDK abstraction (Zendenix.MobileSdk.Abstraction), written from its callers in this repo.
+
+namespace Zendenix.MobileSdk.Abstraction.Enums
+{
+    public enum LcConfirmationMethod
+    {
+        None,
+        Email,
+        Sms,
+        TExchange
+    }
+}

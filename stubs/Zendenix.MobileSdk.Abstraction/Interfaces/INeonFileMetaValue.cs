@@ -1,0 +1,14 @@
+// Stand-in for the maker's SDK abstraction (Zendenix.MobileSdk.Abstraction), written from its callers in this repo.
+
+using Zendenix.MobileSdk.Abstraction.Enums;
+
+namespace Zendenix.MobileSdk.Abstraction.Interfaces
+{
+    public interface INeonFileMetaValue
+    {
+        NeonFileMetaValueType Type { get; }
+        string StringValue { get; }
+        long LongValue { get; }
+        string Base64binaryValue { get; }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the maker's SDK abstraction (Zendenix.MobileSdk.Abstraction), written from its callers in this repo.
+
+using Zendenix.MobileSdk.Abstraction.Enums;
+
+namespace Zendenix.MobileSdk.Abstraction.Interfaces
+{
+    public interface ISdkErrorReason
+    {
+        SdkErrorReasonType ReasonType { get; }
+        SdkErrorReasonSdkError SdkErrorCode { get; }
+        int ErrorCode { get; }
+        string ErrorDescription { get; }
+    }
+}
