@@ -95,7 +95,7 @@ namespace Zendenix.Demo.Xhibit.Views {
 			keySelectButton.SetBinding(IsVisibleProperty, "HasMultipleAvailableKeys");
 			keySelectButton.SetBinding(ContentButton.CommandProperty, new Binding("ShowKeySelectCommand", source: this));
 			keySelectButton.Content = new Label {
-				FontFamily = (string)StaticResource("MaterialFontFamily"),
+				FontFamily = (OnPlatform<string>)StaticResource("MaterialFontFamily"),
 				Text = "\uFB0C",
 				HorizontalOptions = LayoutOptions.Center,
 				VerticalOptions = LayoutOptions.Center,
