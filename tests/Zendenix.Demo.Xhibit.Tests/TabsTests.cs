@@ -56,6 +56,21 @@ namespace Zendenix.Demo.Xhibit.Tests
         }
 
         [Fact]
+        public async Task LeavingATabPopsItsStackAndEnteringOneLeavesItActive()
+        {
+            await AppFixture.EnsureRegistered();
+            await Open("Settings", 0);
+            var settings = await Host.Run(() => (Xamarin.Forms.NavigationPage)((TabbedPage)Host.App.MainPage).CurrentPage);
+            await Host.Run(() => settings.RootPage.Descendants().OfType<Button>().First(b => b.Text == "Show QR-Code").SendClicked());
+            await Host.WaitFor(() => settings.CurrentPage is Views.QrCodePage, what: "the QR page");
+            Host.Sdk.TakeSentMessages();
+
+            await Open("Parking", Parking);
+            Assert.Single(await Host.Run(() => settings.Navigation.NavigationStack));
+            Assert.DoesNotContain(Host.Sdk.TakeSentMessages(), m => m.Message[0] == 0x1F);
+        }
+
+        [Fact]
         public async Task ATabMakesItsProjectActiveAndAKeptAliveCarKeyStays()
         {
             await AppFixture.EnsureRegistered();

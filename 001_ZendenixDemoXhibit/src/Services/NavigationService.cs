@@ -106,15 +106,10 @@ namespace Zendenix.Demo.Xhibit.Services
                 return;
             }
 
-            // The old view model is deactivated before the stack is popped and before the new one
-            // activates, so two projects are never active at once here.
-            if (oldNavPage?.RootPage?.BindingContext is ViewModelBase oldVm)
-            {
-                await oldVm.WillBecomeInactiveProjectBaseAsync();
-            }
-
-            // make sure to clean up old one
-            await PopToRootOnCurrentStack();
+            // make sure to clean up old one: its view models, root included, are deactivated before
+            // its stack is popped and before the new one activates, so two projects are never
+            // active at once here. The tab has already changed, so the old stack is named.
+            await PopToRootOnStack(oldNavPage);
 
             // Updated before the awaits below, so a further tab change compares against the new
             // tab.
@@ -150,9 +145,10 @@ namespace Zendenix.Demo.Xhibit.Services
         /// Every page on the stack, root included, is deactivated before popping, although
         /// PopToRootAsync keeps the root page.
         /// </summary>
-        public async Task PopToRootOnCurrentStack()
+        public Task PopToRootOnCurrentStack() => PopToRootOnStack(_navigationPage.CurrentPage);
+
+        private async Task PopToRootOnStack(Page currentPage)
         {
-            var currentPage = _navigationPage.CurrentPage;
             if (currentPage is NavigationPage navPage)
             {
                 foreach (var p in navPage.Navigation.NavigationStack)
