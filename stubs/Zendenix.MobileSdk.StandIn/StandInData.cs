@@ -151,8 +151,6 @@ namespace Zendenix.MobileSdk.StandIn
         public string PushToken { get; set; }
         public PushType? PushType { get; set; }
         public List<LocalFile> Files { get; set; } = new List<LocalFile>();
-        public List<BackendMessage> BackendMessages { get; set; } = new List<BackendMessage>();
-        public List<string> FileRequests { get; set; } = new List<string>();
     }
 
     internal class LocalFile
@@ -163,12 +161,6 @@ namespace Zendenix.MobileSdk.StandIn
         public long ActivationOrder { get; set; }
         public bool MobileAppDefault { get; set; }
         public bool LcProjectDefault { get; set; }
-    }
-
-    internal class BackendMessage
-    {
-        public long ProjectId { get; set; }
-        public byte[] Message { get; set; }
     }
 
     internal sealed class SdkErrorReason : ISdkErrorReason

@@ -65,12 +65,9 @@ namespace Zendenix.MobileSdk.StandIn
         #region Events
 
         public event Action<INeonFile> BackendNeonFileChanged;
-        public event Action<ISdkStatus> BackendRequestAddNeonFileDone;
-        public event Action<ISdkStatus> BackendRequestRemoveNeonFileDone;
         public event Action<ReaderReadNeonFileEventArgs> ReaderReadNeonFile;
         public event Action<ReaderLcMessageEventArgs> ReaderLcMessage;
         public event Action<ReaderLcMessagePollingEventArgs> ReaderLcMessagePolling;
-        public event Action<ReaderPasswordRequestEventArgs> ReaderPasswordRequest;
         public event Action<ReaderConnectEventArgs> ReaderConnect;
         public event Action<ReaderConnectFailedEventArgs> ReaderConnectFailed;
         public event Action<ReaderDisconnectEventArgs> ReaderDisconnect;
@@ -84,9 +81,9 @@ namespace Zendenix.MobileSdk.StandIn
         public event Action<RfInterfaceDeactivatedEventArgs> RfInterfaceDeactivated;
         public event Action<RfInterfaceChangeEventArgs> RfInterfaceChange;
 
-#pragma warning disable CS0067 // Part of the SDK's surface; no reader played here adds backend messages or writes files.
+#pragma warning disable CS0067 // Part of the SDK's surface; no reader played here asks for a password or adds backend messages.
+        public event Action<ReaderPasswordRequestEventArgs> ReaderPasswordRequest;
         public event Action<ReaderAddedLcMessageEventArgs> ReaderAddedLcMessage;
-        public event Action<ReaderWriteNeonFileEventArgs> ReaderWriteNeonFile;
 #pragma warning restore CS0067
 
         #endregion
@@ -123,8 +120,6 @@ namespace Zendenix.MobileSdk.StandIn
         }
 
         public bool LcProjectAddressingModeActive { get; set; }
-
-        public bool CertificatePinningActive { get; set; }
 
         public void Start(long mobileAppId, string mobileAppTechUser, string mobileAppTechPassword, string serverUrl)
         {
@@ -195,8 +190,6 @@ namespace Zendenix.MobileSdk.StandIn
                         _state.RegisteredId = null;
                         _state.PendingRegistrationId = null;
                         _state.Files.Clear();
-                        _state.BackendMessages.Clear();
-                        _state.FileRequests.Clear();
                         Save();
                     }
                     return SdkStatus.Ok;
@@ -221,73 +214,9 @@ namespace Zendenix.MobileSdk.StandIn
             }
         }
 
-        /// <summary>A push from the backend means something changed there: a registered device synchronizes.</summary>
-        public void HandlePushMessage(object pushMessage)
-        {
-            if (pushMessage == null)
-                throw new ArgumentNullException(nameof(pushMessage));
-
-            if (IsRegisteredToBackend)
-                SynchronizeWithBackend();
-        }
-
-        /// <summary>The request goes to the backend; what the backend then deploys comes with the next sync.</summary>
-        public void RequestAddNeonFile(INeonFile neonFile)
-        {
-            FileRequest(neonFile, true);
-        }
-
-        public void RequestRemoveNeonFile(INeonFile neonFile)
-        {
-            FileRequest(neonFile, false);
-        }
-
-        /// <summary>Messages for the backend wait in the SDK and go out with the next successful sync.</summary>
-        public void SendLcMessageToBackendProject(byte[] message, INeonFile neonFile)
-        {
-            if (message == null || neonFile == null)
-                throw new ArgumentNullException(message == null ? nameof(message) : nameof(neonFile));
-
-            lock (_lock)
-            {
-                RequireStarted();
-                if (_state.RegisteredId == null)
-                    throw new SdkException("The device is not registered.");
-                if (Find(neonFile)?.State != NeonFileState.Deployed)
-                    throw new SdkException($"File {Json.Key(neonFile.LcProjectId, neonFile.FileId)} is not deployed.");
-                _state.BackendMessages.Add(new BackendMessage { ProjectId = neonFile.LcProjectId, Message = (byte[])message.Clone() });
-                Save();
-            }
-        }
-
-        public void SendLcMessageToBackendMobileApp(byte[] message)
-        {
-            if (message == null)
-                throw new ArgumentNullException(nameof(message));
-
-            lock (_lock)
-            {
-                RequireStarted();
-                if (_state.RegisteredId == null)
-                    throw new SdkException("The device is not registered.");
-                _state.BackendMessages.Add(new BackendMessage { ProjectId = 0, Message = (byte[])message.Clone() });
-                Save();
-            }
-        }
-
-        public int GetNumberOfLcMessagesToBackend()
-        {
-            lock (_lock) return _state.BackendMessages.Count;
-        }
-
         #endregion
 
         #region Files
-
-        public List<INeonFile> GetAllNeonFiles()
-        {
-            lock (_lock) return _state.Files.Select(Snapshot).ToList();
-        }
 
         public List<INeonFile> GetAllFilesWithState(NeonFileState fileState)
         {
@@ -328,15 +257,6 @@ namespace Zendenix.MobileSdk.StandIn
                 else
                     file.LcProjectDefault = active;
                 Save();
-            }
-        }
-
-        public bool IsNeonFileDefaultActive(INeonFile neonFile, NeonFileDefaultMode mode)
-        {
-            lock (_lock)
-            {
-                var file = Find(neonFile);
-                return file != null && (mode == NeonFileDefaultMode.MobileAppDefault ? file.MobileAppDefault : file.LcProjectDefault);
             }
         }
 
@@ -534,12 +454,6 @@ namespace Zendenix.MobileSdk.StandIn
             return ReaderEvent(rfInterface, () => ReaderLcMessagePolling?.Invoke(new ReaderLcMessagePollingEventArgs((int)mode, (int)rfInterface)));
         }
 
-        public Task<bool> ReaderRequestsPassword(byte[] data, RfInterface rfInterface)
-        {
-            var copy = (byte[])(data ?? throw new ArgumentNullException(nameof(data))).Clone();
-            return ReaderEvent(rfInterface, () => ReaderPasswordRequest?.Invoke(new ReaderPasswordRequestEventArgs(copy, (int)rfInterface)));
-        }
-
         /// <summary>A reader drops its link (one the app connected, or one that connected to the phone's peripheral).</summary>
         public Task<bool> ReaderDisconnects(string readerUuid, RfInterface rfInterface)
         {
@@ -651,8 +565,6 @@ namespace Zendenix.MobileSdk.StandIn
                         _state.Files.Remove(gone);
                         changed.Add(new NeonFile(new LocalFile { Data = gone.Data }, NeonFileState.Removed, null));
                     }
-                    _state.BackendMessages.Clear();
-                    _state.FileRequests.Clear();
                     Save();
                 }
                 return SdkStatus.Ok;
@@ -662,36 +574,6 @@ namespace Zendenix.MobileSdk.StandIn
                 Raise(() => BackendNeonFileChanged?.Invoke(file));
             }
             Raise(() => BackendSynchronizeDone?.Invoke(status));
-        }
-
-        private void FileRequest(INeonFile neonFile, bool add)
-        {
-            if (neonFile == null)
-                throw new ArgumentNullException(nameof(neonFile));
-
-            var key = Json.Key(neonFile.LcProjectId, neonFile.FileId);
-            var error = add ? SdkError.RequestAddNeonFileFailed : SdkError.RequestRemoveNeonFileFailed;
-            Enqueue(() =>
-            {
-                var status = Backend(error, backend =>
-                {
-                    lock (_lock)
-                    {
-                        if (_state.RegisteredId == null)
-                            return SdkFailure(error, SdkErrorReasonSdkError.SdkNotRegistered, "The device is not registered.");
-                        var file = _state.Files.FirstOrDefault(f => f.Data.Key == key);
-                        if (add ? file?.State == NeonFileState.Deployed : file == null)
-                            return SdkFailure(error, add ? SdkErrorReasonSdkError.NeonFileInWrongState : SdkErrorReasonSdkError.NeonFileNotFound, $"File {key} cannot be {(add ? "added" : "removed")}.");
-
-                        if (file != null)
-                            file.State = add ? NeonFileState.RequestAdd : NeonFileState.RequestRemove;
-                        _state.FileRequests.Add((add ? "add " : "remove ") + key);
-                        Save();
-                    }
-                    return SdkStatus.Ok;
-                });
-                Raise(() => (add ? BackendRequestAddNeonFileDone : BackendRequestRemoveNeonFileDone)?.Invoke(status));
-            });
         }
 
         /// <summary>Checks the SDK is started and the backend reachable, reads the backend file, then runs the call.</summary>

@@ -30,7 +30,7 @@ namespace Zendenix.Demo.Xhibit.Tests
 
         static bool On(RfInterface rf) => Host.Sdk.IsRfInterfaceActive(rf);
 
-        static string ActiveFiles() => string.Join(", ", Host.Sdk.GetAllNeonFiles().Where(f => f.IsActivated).Select(f => f.DisplayName));
+        static string ActiveFiles() => string.Join(", ", Host.Sdk.GetAllFilesWithState(NeonFileState.Deployed).Where(f => f.IsActivated).Select(f => f.DisplayName));
 
         static async Task Open(string title, long projectId)
         {
