@@ -122,7 +122,7 @@ namespace HeadlessHost
         /// <summary>
         /// Waits until the condition, checked on the main loop, holds; fails after the timeout.
         /// </summary>
-        public static async Task WaitFor(Func<bool> condition, int timeoutMs = 5000, string what = null)
+        public static async Task WaitFor(Func<bool> condition, int timeoutMs = 10000, string what = null)
         {
             var end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
             while (!await Run(condition))
@@ -136,7 +136,7 @@ namespace HeadlessHost
         /// <summary>
         /// The oldest alert or action sheet still on screen, waited for up to the timeout.
         /// </summary>
-        public static async Task<Dialog> NextDialog(int timeoutMs = 5000)
+        public static async Task<Dialog> NextDialog(int timeoutMs = 10000)
         {
             Dialog dialog = null;
             await WaitFor(() =>

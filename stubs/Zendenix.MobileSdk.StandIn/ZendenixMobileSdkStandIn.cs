@@ -467,6 +467,9 @@ namespace Zendenix.MobileSdk.StandIn
             });
         }
 
+        /// <summary>Completes once the SDK has done and raised everything it was asked for before this call.</summary>
+        public Task Settled() => OnWorker(() => true);
+
         /// <summary>Returns and forgets what the app sent to readers with SendLcMessageToReader.</summary>
         public List<(byte[] Message, LcMessageMode Mode, RfInterface RfInterface)> TakeSentMessages()
         {

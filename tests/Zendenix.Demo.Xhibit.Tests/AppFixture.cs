@@ -30,6 +30,17 @@ namespace Zendenix.Demo.Xhibit.Tests
         public static IZendenixMobileSdkService SdkService => SimpleIoc.Default.GetInstance<IZendenixMobileSdkService>();
 
         /// <summary>
+        /// Waits until the SDK has raised what it was asked for and the main loop has handled what
+        /// that posted, so that no earlier sync is still on its way when a test changes the backend.
+        /// </summary>
+        public static async Task Settle()
+        {
+            await Host.Sdk.Settled();
+            await Host.Run(() => { });
+            await Host.Run(() => { });
+        }
+
+        /// <summary>
         /// The page on top: the last modal page, else the root page of the current tab.
         /// </summary>
         public static Task<Page> TopPage() => Host.Run(() =>

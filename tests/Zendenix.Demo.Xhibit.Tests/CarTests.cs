@@ -232,6 +232,7 @@ namespace Zendenix.Demo.Xhibit.Tests
                 metadata["CarKeyTrunkAccessRemaining"]["value"] = 7;
                 metadata.Remove("CarKeyValidTo");
                 File.WriteAllText(backend, data.ToString());
+                await AppFixture.Settle();
                 Host.Sdk.BackendFile = backend;
                 await Host.Run(() => AppFixture.SdkService.SynchronizeWithBackend());
                 await Host.WaitFor(() => key.RemainingTrunkOpenings == 7, what: "the rights from the file");

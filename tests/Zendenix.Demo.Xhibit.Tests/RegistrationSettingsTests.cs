@@ -111,6 +111,7 @@ namespace Zendenix.Demo.Xhibit.Tests
             var before = DateTime.UtcNow;
             try
             {
+                await AppFixture.Settle();
                 Host.Sdk.BackendFile = Backend(Without(73517521));
                 await TapText(page, "Synchronize");
                 await Host.WaitFor(() => SdkService.DeployedFileCount == 5 && !SdkService.IsSynchronizing, what: "a file gone");
@@ -162,6 +163,7 @@ namespace Zendenix.Demo.Xhibit.Tests
             var page = await SettingsTab();
             try
             {
+                await AppFixture.Settle();
                 Host.Sdk.BackendFile = Backend(data => data["registrations"][0]["revoked"] = true);
                 await TapText(page, "Synchronize");
                 var dialog = await Host.NextDialog();
@@ -197,6 +199,7 @@ namespace Zendenix.Demo.Xhibit.Tests
                 var text = new BarcodeReaderGeneric { Options = { PureBarcode = true } }.Decode(source)?.Text;
                 Assert.Equal("{\"xhibitId\":\"" + MarkerGuid + "\"}", text);
 
+                await AppFixture.Settle();
                 Host.Sdk.BackendFile = Backend(Without(56163002));
                 await Host.Run(() => SdkService.SynchronizeWithBackend());
                 await Host.WaitFor(() => missing.IsVisible && !barcode.IsVisible, what: "the missing text");

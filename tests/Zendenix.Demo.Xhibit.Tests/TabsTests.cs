@@ -128,7 +128,11 @@ namespace Zendenix.Demo.Xhibit.Tests
         static string Banner(Page page) =>
             string.Join("; ", All(page).OfType<ErrorView>().SelectMany(All).OfType<Label>().Where(Shown).Select(l => l.Text));
 
-        static Task SleepAndResume() => Host.Run(() => { Host.App.SendSleep(); Host.App.SendResume(); });
+        static async Task SleepAndResume()
+        {
+            await Host.Run(() => { Host.App.SendSleep(); Host.App.SendResume(); });
+            await AppFixture.Settle();
+        }
 
         [Fact]
         public async Task TheErrorBannerShowsEachCauseUntilItGoes()
@@ -158,6 +162,7 @@ namespace Zendenix.Demo.Xhibit.Tests
                 await SleepAndResume();
                 await Host.WaitFor(() => Banner(page) == "", what: "no banner");
 
+                await AppFixture.Settle();
                 Host.Sdk.BackendFile = noArcade;
                 await Host.Run(() => Sdk.SynchronizeWithBackend());
                 await Host.WaitFor(() => Banner(page) == "No NEON File deployed", what: "the file line");
