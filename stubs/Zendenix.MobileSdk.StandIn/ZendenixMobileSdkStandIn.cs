@@ -80,10 +80,10 @@ namespace Zendenix.MobileSdk.StandIn
         public event Action<RfInterfaceActivatedEventArgs> RfInterfaceActivated;
         public event Action<RfInterfaceDeactivatedEventArgs> RfInterfaceDeactivated;
         public event Action<RfInterfaceChangeEventArgs> RfInterfaceChange;
-
-#pragma warning disable CS0067 // Part of the SDK's surface; no reader played here asks for a password or adds backend messages.
-        public event Action<ReaderPasswordRequestEventArgs> ReaderPasswordRequest;
         public event Action<ReaderAddedLcMessageEventArgs> ReaderAddedLcMessage;
+
+#pragma warning disable CS0067 // Part of the SDK's surface; no reader played here asks for a password.
+        public event Action<ReaderPasswordRequestEventArgs> ReaderPasswordRequest;
 #pragma warning restore CS0067
 
         #endregion
@@ -452,6 +452,12 @@ namespace Zendenix.MobileSdk.StandIn
         public Task<bool> ReaderPolls(LcMessageMode mode, RfInterface rfInterface)
         {
             return ReaderEvent(rfInterface, () => ReaderLcMessagePolling?.Invoke(new ReaderLcMessagePollingEventArgs((int)mode, (int)rfInterface)));
+        }
+
+        /// <summary>A reader adds an LC message for the backend (one) over the interface.</summary>
+        public Task<bool> ReaderAddsLcMessageForBackend(RfInterface rfInterface)
+        {
+            return ReaderEvent(rfInterface, () => ReaderAddedLcMessage?.Invoke(new ReaderAddedLcMessageEventArgs(1, (int)rfInterface)));
         }
 
         /// <summary>A reader drops its link (one the app connected, or one that connected to the phone's peripheral).</summary>

@@ -218,6 +218,56 @@ namespace Zendenix.Demo.Xhibit.Tests
         }
 
         [Fact]
+        public async Task TheHeaderStaysOnTheActiveKeyAndARemovedActiveKeyGivesWayToTheFileLeft()
+        {
+            var page = await OpenCarTab("Demo Sedan");
+            var vm = (CarViewModel)page.BindingContext;
+            var keys = (Dictionary<string, CarKey>)typeof(CarMachine).GetField("_keys", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vm.CarMachine);
+            var data = JObject.Parse(new StreamReader(typeof(Zendenix.MobileSdk.StandIn.ZendenixMobileSdkStandIn).Assembly
+                .GetManifestResourceStream("backend.json")).ReadToEnd());
+            var files = (JArray)data["registrations"][0]["files"];
+            var backend = Path.GetTempFileName();
+            var stderr = Console.Error;
+            var errors = new StringWriter();
+            Console.SetError(TextWriter.Synchronized(errors));
+            try
+            {
+                // The other car file changes: its own key takes the rights, the header stays.
+                files[0]["metadata"]["CarKeyTrunkAccessRemaining"]["value"] = 5;
+                File.WriteAllText(backend, data.ToString());
+                await AppFixture.Settle();
+                Host.Sdk.BackendFile = backend;
+                await Host.Run(() => AppFixture.SdkService.SynchronizeWithBackend());
+                await Host.WaitFor(() => keys["ZDXDEMO0000000001"].RemainingTrunkOpenings == 5, what: "the other key's rights");
+                Assert.Equal(("Demo Sedan", "ZDXDEMO0000000002"), await Host.Run(() => (vm.CarName, vm.CarMachine.CarKey.ChassisNumber)));
+
+                // Both car files go and one of a car not seen yet is left (the Sedan's rights): it becomes the
+                // active key, in the SDK and the header, with the name and rights from its file.
+                files[0].Remove();
+                files[0]["fileId"] = "CA4E00000003";
+                files[0]["displayName"] = "Demo Coupe";
+                files[0]["metadata"]["CarKeyChassisNumber"]["value"] = "ZDXDEMO0000000003";
+                File.WriteAllText(backend, data.ToString());
+                await Host.Run(() => AppFixture.SdkService.SynchronizeWithBackend());
+                await Host.WaitFor(() => vm.CarName == "Demo Coupe" && Host.Sdk.GetAllFilesWithState(NeonFileState.Deployed)
+                    .Where(f => f.LcProjectId == CarProject && f.IsActivated).Select(f => f.DisplayName).SequenceEqual(new[] { "Demo Coupe" }), what: "the new key");
+                Assert.Equal(Models.CarCommands.CarCommandDoorAccessRightTag.DoorAccessRight.CodeEnterAccess, await Host.Run(() => vm.CarMachine.CarKey.DoorAccessRight));
+                Assert.True(await Host.Sdk.ReaderReadsFile(CarProject, Ble));
+                await AppFixture.Settle();
+                Assert.DoesNotContain("Unhandled on main thread", errors.ToString());
+            }
+            finally
+            {
+                Console.SetError(stderr);
+                Host.Sdk.BackendFile = null;
+                File.Delete(backend);
+                await Host.Run(() => AppFixture.SdkService.SynchronizeWithBackend());
+                await Host.WaitFor(() => AppFixture.SdkService.DeployedFileCount == 6 && vm.CarName == "Demo Roadster", what: "the default backend");
+                await CleanUp();
+            }
+        }
+
+        [Fact]
         public async Task TheCarFileSetsEveryRightAndReaderMessagesOnlyThoseTheyCarry()
         {
             var page = await OpenCarTab("Demo Roadster");

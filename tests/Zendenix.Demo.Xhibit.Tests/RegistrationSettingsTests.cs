@@ -102,8 +102,11 @@ namespace Zendenix.Demo.Xhibit.Tests
             await Host.WaitFor(() => SdkService.DeployedFileCount == 6, 10000, "the files");
         }
 
+        /// <summary>The last successful sync, read on the main loop.</summary>
+        static DateTime LastSync => GalaSoft.MvvmLight.Ioc.SimpleIoc.Default.GetInstance<Services.ISettingsService>().LastSynchronizationDateTime;
+
         [Fact]
-        public async Task SynchronizeBringsTheFilesAndAlertsWhenForcedWithoutConnection()
+        public async Task SynchronizeBringsTheFilesAndAlertsOnlyWhenForcedWithoutConnection()
         {
             await EnsureRegistered();
             var page = await SettingsTab();
@@ -118,11 +121,15 @@ namespace Zendenix.Demo.Xhibit.Tests
                 Host.Sdk.BackendFile = null;
                 await TapText(page, "Synchronize");
                 await Host.WaitFor(() => SdkService.DeployedFileCount == 6 && !SdkService.IsSynchronizing, what: "the file back");
-                var synced = await Host.Run(() => GalaSoft.MvvmLight.Ioc.SimpleIoc.Default.GetInstance<Services.ISettingsService>().LastSynchronizationDateTime);
+                var synced = await Host.Run(() => LastSync);
                 Assert.True(synced >= before);
                 await Host.WaitFor(() => lastSync.Text == synced.ToLocalTime().ToString("g"), what: "Last Synchronization");
 
+                // The app's own sync on resume, after the forced ones succeeded: no alert.
                 Host.Sdk.BackendReachable = false;
+                await Host.Run(() => { Host.App.SendSleep(); Host.App.SendResume(); });
+                await AppFixture.Settle();
+                await Assert.ThrowsAsync<TimeoutException>(() => Host.NextDialog(300));
                 await TapText(page, "Synchronize");
                 var dialog = await Host.NextDialog();
                 Assert.Equal("No connection", dialog.Title);
@@ -137,10 +144,11 @@ namespace Zendenix.Demo.Xhibit.Tests
         }
 
         [Fact]
-        public async Task UnregisterAsksFirstAndBringsBackTheRegisterPage()
+        public async Task UnregisterAsksFirstKeepsSettingsUsableWhenItFailsAndBringsBackTheRegisterPage()
         {
             await EnsureRegistered();
             var page = await SettingsTab();
+            var buttons = await Host.Run(() => page.Descendants().OfType<Button>().Where(b => b.Text == "Unregister" || b.Text == "Synchronize").ToList());
 
             await TapText(page, "Unregister");
             var dialog = await Host.NextDialog();
@@ -149,6 +157,24 @@ namespace Zendenix.Demo.Xhibit.Tests
             await Task.Delay(300);
             Assert.True(await Host.Run(() => SdkService.IsRegisteredToBackend && Host.Sdk.IsRegisteredToBackend));
             Assert.False(await RegisterPageShown());
+
+            await AppFixture.Settle();
+            Host.Sdk.BackendReachable = false;
+            try
+            {
+                await TapText(page, "Unregister");
+                (await Host.NextDialog()).Choose("Yes");
+                dialog = await Host.NextDialog();
+                Assert.Equal("SdkError: Could not connect to the backend.", dialog.Title + ": " + dialog.Message);
+                dialog.Choose("Ok");
+                await Host.WaitFor(() => buttons.All(b => b.IsEnabled), what: "Unregister and Synchronize usable");
+                Assert.True(await Host.Run(() => SdkService.IsRegisteredToBackend && Host.Sdk.IsRegisteredToBackend));
+                Assert.False(await RegisterPageShown());
+            }
+            finally
+            {
+                Host.Sdk.BackendReachable = true;
+            }
 
             await TapText(page, "Unregister");
             (await Host.NextDialog()).Choose("Yes");
@@ -176,6 +202,25 @@ namespace Zendenix.Demo.Xhibit.Tests
                 Host.Sdk.BackendFile = null;
             }
             await EnsureRegistered();
+        }
+
+        [Fact]
+        public async Task AReaderMessageForTheBackendSyncsAtOnceOrWhenTheDelayTimerElapses()
+        {
+            await EnsureRegistered();
+            await SettingsTab();
+            await AppFixture.Settle();
+            // More than 10 s after the last sync, a message syncs at once.
+            var last = await Host.Run(() => LastSync);
+            await Host.WaitFor(() => DateTime.UtcNow - last > TimeSpan.FromSeconds(10.2), 11000, "a sync older than 10 s");
+            Assert.True(await Host.Sdk.ReaderAddsLcMessageForBackend(RfInterface.BluetoothLePeripheral));
+            await Host.WaitFor(() => LastSync > last, 2000, "a sync at once");
+
+            // Within 10 s of it, a message waits for the delay timer.
+            last = await Host.Run(() => LastSync);
+            Assert.True(await Host.Sdk.ReaderAddsLcMessageForBackend(RfInterface.BluetoothLePeripheral));
+            await Host.WaitFor(() => LastSync > last, 12000, "the delayed sync");
+            Assert.True(await Host.Run(() => LastSync) - last >= TimeSpan.FromSeconds(9.9));
         }
 
         [Fact]

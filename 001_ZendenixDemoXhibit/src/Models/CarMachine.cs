@@ -84,7 +84,16 @@ namespace Zendenix.Demo.Xhibit.Models
                 if (chassisNumber != CarKey?.ChassisNumber)
                 {
                     ResetMachine();
-                    CarKey = GetCarKeyForChassisNumber(chassisNumber);
+                    var carKey = GetCarKeyForChassisNumber(chassisNumber);
+                    if (carKey is null)
+                    {
+                        // A file not seen yet (made active before UpdateFromNeonFile ran for it)
+                        // gets its key, with the name and rights from the file.
+                        carKey = GetCarKeyForChassisNumber(chassisNumber, true);
+                        carKey.UpdatePermissionsFromNeonFileMetadata(neonFile);
+                        carKey.UpdateCarNameFromNeonFile(neonFile);
+                    }
+                    CarKey = carKey;
                 }
             }
         }
@@ -145,10 +154,12 @@ namespace Zendenix.Demo.Xhibit.Models
 
                 if (!string.IsNullOrEmpty(chassisNumber))
                 {
-                    CarKey = GetCarKeyForChassisNumber(chassisNumber, true);
-                    CarKey?.UpdatePermissionsFromNeonFileMetadata(neonFile);
-                    CarKey?.UpdateCarNameFromNeonFile(neonFile);
-                    RaisePropertyChanged(nameof(CarKey));
+                    // The changed file updates its own key; only the current key's change is raised.
+                    var carKey = GetCarKeyForChassisNumber(chassisNumber, true);
+                    carKey.UpdatePermissionsFromNeonFileMetadata(neonFile);
+                    carKey.UpdateCarNameFromNeonFile(neonFile);
+                    if (carKey == CarKey)
+                        RaisePropertyChanged(nameof(CarKey));
                 }
             }
             else if (neonFile.FileState == NeonFileState.Removed)

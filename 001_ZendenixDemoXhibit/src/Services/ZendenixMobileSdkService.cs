@@ -834,8 +834,8 @@ namespace Zendenix.Demo.Xhibit.Services
                 return;
             }
 
-            // With only a success handler, a failed unregistration leaves IsRegisteredToBackend
-            // unchanged and only goes through the generic error handling.
+            // A failed unregistration leaves IsRegisteredToBackend unchanged, goes through the
+            // generic error handling and still raises the event, so its subscribers end the task.
             HandleSdkStatus(status, stat =>
             {
                 IsRegisteredToBackend = false;
@@ -845,7 +845,7 @@ namespace Zendenix.Demo.Xhibit.Services
                 // sync time.
                 settingsService.LastSynchronizationDateTime = DateTime.MinValue;
                 SimpleIoc.Default.GetInstance<INavigationService>().PushModalAsync<RegisterPage>(true);
-            });
+            }, stat => BackendUnregisteredEvent?.Invoke(status, true));
         }
 
         private void BackendSynchronizeStart()
@@ -878,6 +878,7 @@ namespace Zendenix.Demo.Xhibit.Services
                 // changed during it is evaluated once against the current ActiveProjectId.
                 HandleChangedNeonFiles(_changedNeonFiles.Values);
                 BackendSynchronizeDoneEvent?.Invoke(status);
+                _forcingSync = false;
             }, stat =>
             {
                 IsSynchronizing = false;
@@ -887,12 +888,13 @@ namespace Zendenix.Demo.Xhibit.Services
                 if (stat.Reason.SdkErrorCode == Zendenix.MobileSdk.Abstraction.Enums.SdkErrorReasonSdkError.SdkErrorConnectionFailure && !_displayingErrorDialog && _forcingSync)
                 {
                     _displayingErrorDialog = true;
-                    _forcingSync = false;
                     _alertViewService.DisplayAlert("No connection", "Synchronization failed, could not establish connection to ZENDENIX Trusted Service.", "Ok", () =>
                     {
                         _displayingErrorDialog = false;
                     });
                 }
+                // The forced flag ends with the sync it was set for, whatever its result.
+                _forcingSync = false;
             }, status == null || status.Reason.SdkErrorCode != Zendenix.MobileSdk.Abstraction.Enums.SdkErrorReasonSdkError.SdkErrorConnectionFailure);    // will otherwise trigger a Zendenix alert popup when sync fails
         }
 

@@ -357,11 +357,15 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         }
 
         /// <summary>
-        /// Keeps the current key if there is one, otherwise picks the first file; an empty list
-        /// with no key leaves nothing selected.
+        /// Keeps the current key if its file is still among the given files, otherwise forgets it
+        /// and picks the first file; an empty list leaves nothing selected.
         /// </summary>
         void SetActiveCarKeyIfNoneExists(List<INeonFile> files)
         {
+            if (!(activeCarKeyFile is null) && !files.Any(file => file.FileId.SequenceEqual(activeCarKeyFile.FileId)))
+            {
+                activeCarKeyFile = null;
+            }
             if (files.Count > 0 && activeCarKeyFile is null)
             {
                 SetActiveCarKey(files[0]);
