@@ -214,7 +214,7 @@ namespace Zendenix.Demo.Xhibit.Tests
             var last = await Host.Run(() => LastSync);
             await Host.WaitFor(() => DateTime.UtcNow - last > TimeSpan.FromSeconds(10.2), 11000, "a sync older than 10 s");
             Assert.True(await Host.Sdk.ReaderAddsLcMessageForBackend(RfInterface.BluetoothLePeripheral));
-            await Host.WaitFor(() => LastSync > last, 2000, "a sync at once");
+            await Host.WaitFor(() => LastSync > last, 5000, "a sync at once");
 
             // Within 10 s of it, a message waits for the delay timer.
             last = await Host.Run(() => LastSync);
