@@ -84,16 +84,11 @@ namespace Zendenix.Demo.Xhibit.Models
                 if (chassisNumber != CarKey?.ChassisNumber)
                 {
                     ResetMachine();
-                    var carKey = GetCarKeyForChassisNumber(chassisNumber);
-                    if (carKey is null)
-                    {
-                        // A file not seen yet (made active before UpdateFromNeonFile ran for it)
-                        // gets its key, with the name and rights from the file.
-                        carKey = GetCarKeyForChassisNumber(chassisNumber, true);
-                        carKey.UpdatePermissionsFromNeonFileMetadata(neonFile);
-                        carKey.UpdateCarNameFromNeonFile(neonFile);
-                    }
-                    CarKey = carKey;
+                    // A file not seen yet (made active before UpdateFromNeonFile ran for it) gets
+                    // its key, with the name and rights from the file, first.
+                    if (GetCarKeyForChassisNumber(chassisNumber) is null)
+                        UpdateFromNeonFile(neonFile);
+                    CarKey = GetCarKeyForChassisNumber(chassisNumber);
                 }
             }
         }
