@@ -21,6 +21,8 @@ namespace Zendenix.Demo.Xhibit.Droid
         private static readonly object _sdkManagerLock = new object();
         
         private bool _subscribedToSdkEvents = false;
+        // The wrapper the handlers are attached to, which the field below may no longer hold.
+        private NativeWrappers.ZendenixMobileSdkManager _subscribedSdkManager = null;
 
         private NativeWrappers.ZendenixMobileSdkManager _sdkManager = null;
 
@@ -93,6 +95,7 @@ namespace Zendenix.Demo.Xhibit.Droid
                     sdkManager.BackendNeonFileChanged += SdkManager_BackendFileChanged;
                     sdkManager.BackendSynchronizeDone += SdkManager_BackendSynchronizeDone;
 
+                    _subscribedSdkManager = sdkManager;
                     _subscribedToSdkEvents = true;
                 }
             }
@@ -152,8 +155,8 @@ namespace Zendenix.Demo.Xhibit.Droid
                 // Detach only when attached, so a second sync-done event does nothing here.
                 if (_subscribedToSdkEvents)
                 {
-                    _sdkManager.BackendNeonFileChanged -= SdkManager_BackendFileChanged;
-                    _sdkManager.BackendSynchronizeDone -= SdkManager_BackendSynchronizeDone;
+                    _subscribedSdkManager.BackendNeonFileChanged -= SdkManager_BackendFileChanged;
+                    _subscribedSdkManager.BackendSynchronizeDone -= SdkManager_BackendSynchronizeDone;
 
                     _subscribedToSdkEvents = false;
                 }

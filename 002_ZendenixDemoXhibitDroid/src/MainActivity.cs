@@ -94,9 +94,9 @@ namespace Zendenix.Demo.Xhibit.Droid
 
         public override void OnBackPressed()
         {
-            // An open popup takes the back press; only when none handles it does normal back
-            // navigation run.
-            if (!Popup.SendBackPressed(() => base.OnBackPressed()))
+            // An open popup takes the back press; only when none is open does normal back
+            // navigation run, once, here.
+            if (!Popup.SendBackPressed())
             {
                 base.OnBackPressed();
             }

@@ -154,6 +154,12 @@ namespace Zendenix.Demo.Xhibit.Tests
                 await Reader(Chassis("ZDXOTHER000000009"));
                 Assert.Equal("Permissions|No car key available", await PermissionsPopupTexts(page));
                 Assert.Equal("No Key", await Host.Run(() => ((CarViewModel)page.BindingContext).CarName));
+
+                // A key that comes while the popup is open shows with its own trunk right.
+                await Host.Run(() => ((IMenuItemController)page.ToolbarItems.Single(t => t.Text == "Permissions")).Activate());
+                var permissions = await Popup<CarKeyPermissionsPopup>();
+                await Reader(Roadster);
+                Assert.Contains("Doors|Granted|Trunk|3 Remaining", await Texts(permissions));
             }
             finally
             {

@@ -8,7 +8,8 @@ using Zendenix.Demo.Xhibit.Models.CarCommands;
 namespace Zendenix.Demo.Xhibit.Tests
 {
     /// <summary>
-    /// The wire rules that the car, parking and arcade jobs rest on; no running app needed.
+    /// The wire rules that the car, parking and arcade jobs rest on, and the converters' fallbacks;
+    /// no running app needed.
     /// </summary>
     public class MessageRulesTests
     {
@@ -79,6 +80,13 @@ namespace Zendenix.Demo.Xhibit.Tests
                 ParkingCommand.FromData(new byte[] { 0xAF, 0xFF, (byte)'5' }).DisplayString);
             Assert.Equal("Your parking duration: 12 " + nl + "The cost is: 5€ " + nl + "Confirm the amount and open the barrier by pressing the button",
                 ParkingCommand.FromData(new byte[] { 0xAF, (byte)'1', (byte)'2', 0xFF, (byte)'5' }).DisplayString);
+        }
+
+        [Fact]
+        public void EnumConvertersGiveTheirFallbackForANullValue()
+        {
+            Assert.Equal(false, new Utils.EnumToBoolConverter().Convert(null, typeof(bool), "Open", null));
+            Assert.Equal(true, new Utils.EnumToNegatedBoolConverter().Convert(null, typeof(bool), "Open", null));
         }
 
         [Fact]

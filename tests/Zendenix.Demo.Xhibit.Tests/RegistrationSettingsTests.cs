@@ -117,7 +117,8 @@ namespace Zendenix.Demo.Xhibit.Tests
                 await AppFixture.Settle();
                 Host.Sdk.BackendFile = Backend(Without(73517521));
                 await TapText(page, "Synchronize");
-                await Host.WaitFor(() => SdkService.DeployedFileCount == 5 && !SdkService.IsSynchronizing, what: "a file gone");
+                await Host.WaitFor(() => SdkService.DeployedFileCount == 5, what: "a file gone");
+                await AppFixture.Settle(); // the first sync's start and done handled, so Synchronize is usable again
                 Host.Sdk.BackendFile = null;
                 await TapText(page, "Synchronize");
                 await Host.WaitFor(() => SdkService.DeployedFileCount == 6 && !SdkService.IsSynchronizing, what: "the file back");
@@ -186,12 +187,18 @@ namespace Zendenix.Demo.Xhibit.Tests
         public async Task ASyncAnsweredWithInvalidRegistrationUnregistersAndAlerts()
         {
             await EnsureRegistered();
-            var page = await SettingsTab();
+            // On the Parking tab, whose page stays active under the Register page; no reader session.
+            var tabs = (TabbedPage)Host.App.MainPage;
+            await Host.Run(() => tabs.CurrentPage = tabs.Children.First(c => c.Title == "Parking"));
+            var parking = (ViewModels.ParkingViewModel)(await TopPage()).BindingContext;
+            await Host.WaitFor(() => SdkService.ActiveProject == parking, what: "Parking active");
+            await Host.Sdk.ReaderDisconnects(Guid.Empty.ToString(), RfInterface.BluetoothLePeripheral);
             try
             {
                 await AppFixture.Settle();
                 Host.Sdk.BackendFile = Backend(data => data["registrations"][0]["revoked"] = true);
-                await TapText(page, "Synchronize");
+                Host.Sdk.TakeSentMessages();
+                await Host.Run(() => SdkService.SynchronizeWithBackend());
                 var dialog = await Host.NextDialog();
                 Assert.Equal("Invalid registration", dialog.Title);
                 dialog.Choose("Ok");
@@ -202,6 +209,9 @@ namespace Zendenix.Demo.Xhibit.Tests
                 Host.Sdk.BackendFile = null;
             }
             await EnsureRegistered();
+            Assert.DoesNotContain(Host.Sdk.TakeSentMessages(), m => m.Message[0] == 0x1F);
+            Assert.True(await Host.Sdk.ReaderSendsLcMessage(new byte[] { 0xAB }, LcMessageMode.KeepOpen, RfInterface.BluetoothLePeripheral));
+            await Host.WaitFor(() => parking.BarrierMessage?.StartsWith("Welcome") == true, what: "the barrier's message");
         }
 
         [Fact]

@@ -11,6 +11,11 @@ namespace Zendenix.Demo.Xhibit.Controls
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CarKeyPermissionsPopup : PopupPage
     {
+        /// <summary>
+        /// The key whose changes the popup follows, so the handler leaves that key when it is
+        /// replaced or the popup closes.
+        /// </summary>
+        private Models.CarKey _carKey;
 
         public CarKeyPermissionsPopup()
         {
@@ -24,9 +29,10 @@ namespace Zendenix.Demo.Xhibit.Controls
             if (BindingContext is CarViewModel viewModel)
             {
                 AdjustInterface(viewModel.CarMachine.HasCarKey);
+                _carKey = viewModel.CarMachine.CarKey;
                 if (viewModel.CarMachine.HasCarKey)
                 {
-                    viewModel.CarMachine.CarKey.PropertyChanged += CarKey_PropertyChanged;
+                    _carKey.PropertyChanged += CarKey_PropertyChanged;
                 }
                 viewModel.CarMachine.PropertyChanged += CarMachine_PropertyChanged;
                 // Sets the trunk frame once on show, since no change event may arrive before it is
@@ -43,9 +49,9 @@ namespace Zendenix.Demo.Xhibit.Controls
                 // into the popup after it closes.
                 viewModel.CarMachine.PropertyChanged -= CarMachine_PropertyChanged;
 
-                if (viewModel.CarMachine.HasCarKey)
+                if (_carKey != null)
                 {
-                    viewModel.CarMachine.CarKey.PropertyChanged -= CarKey_PropertyChanged;
+                    _carKey.PropertyChanged -= CarKey_PropertyChanged;
                 }
             }
         }
@@ -58,11 +64,18 @@ namespace Zendenix.Demo.Xhibit.Controls
                 {
                     var hasCarKey = viewModel.CarMachine.HasCarKey;
                     AdjustInterface(hasCarKey);
+                    // Leaves the key that was replaced or removed.
+                    if (_carKey != null)
+                    {
+                        _carKey.PropertyChanged -= CarKey_PropertyChanged;
+                    }
+                    _carKey = viewModel.CarMachine.CarKey;
                     if (hasCarKey)
                     {
                         // Subscribes to the key present once HasCarKey turns true, so trunk
-                        // changes on that key reach the popup.
-                        viewModel.CarMachine.CarKey.PropertyChanged += CarKey_PropertyChanged;
+                        // changes on that key reach the popup, and shows its trunk right now.
+                        _carKey.PropertyChanged += CarKey_PropertyChanged;
+                        UpdateTrunkPermission();
                     }
                 }
             }

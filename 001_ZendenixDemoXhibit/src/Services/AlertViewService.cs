@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 
 namespace Zendenix.Demo.Xhibit.Services
@@ -15,7 +16,8 @@ namespace Zendenix.Demo.Xhibit.Services
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
-                await Application.Current.MainPage?.DisplayAlert(title, message, cancel);
+                // Without a main page no alert can show, and the handler runs at once.
+                await (Application.Current.MainPage?.DisplayAlert(title, message, cancel) ?? Task.CompletedTask);
                  handler?.Invoke();
             });
         }
@@ -24,8 +26,9 @@ namespace Zendenix.Demo.Xhibit.Services
         {
             Device.BeginInvokeOnMainThread(async () =>
             {
-                // True when the accept button was pressed and false for cancel.
-                var result = await Application.Current.MainPage?.DisplayAlert(title, message, accept, cancel);
+                // True when the accept button was pressed and false for cancel, as when no main
+                // page can show the alert.
+                var result = await (Application.Current.MainPage?.DisplayAlert(title, message, accept, cancel) ?? Task.FromResult(false));
                 handler?.Invoke(result);
             });
         }

@@ -106,9 +106,14 @@ namespace Zendenix.Demo.Xhibit.Services
                 return;
             }
 
-            // make sure to clean up old one: its view models, root included, are deactivated before
-            // its stack is popped and before the new one activates, so two projects are never
-            // active at once here. The tab has already changed, so the old stack is named.
+            // The old view model is deactivated before the stack is popped and before the new one
+            // activates, so two projects are never active at once here.
+            if (oldNavPage?.RootPage?.BindingContext is ViewModelBase oldVm)
+            {
+                await oldVm.WillBecomeInactiveProjectBaseAsync();
+            }
+
+            // make sure to clean up old one (the tab has already changed, so the old stack is named)
             await PopToRootOnStack(oldNavPage);
 
             // Updated before the awaits below, so a further tab change compares against the new
@@ -142,8 +147,8 @@ namespace Zendenix.Demo.Xhibit.Services
         }
 
         /// <summary>
-        /// Every page on the stack, root included, is deactivated before popping, although
-        /// PopToRootAsync keeps the root page.
+        /// Every page above the root is deactivated before popping; the root page stays on the
+        /// stack, and its view model stays active.
         /// </summary>
         public Task PopToRootOnCurrentStack() => PopToRootOnStack(_navigationPage.CurrentPage);
 
@@ -151,7 +156,7 @@ namespace Zendenix.Demo.Xhibit.Services
         {
             if (currentPage is NavigationPage navPage)
             {
-                foreach (var p in navPage.Navigation.NavigationStack)
+                foreach (var p in navPage.Navigation.NavigationStack.Skip(1))
                 {
                     if (p.BindingContext is ViewModelBase vm)
                     {

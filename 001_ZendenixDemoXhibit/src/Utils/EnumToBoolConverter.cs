@@ -18,9 +18,9 @@ namespace Zendenix.Demo.Xhibit.Utils
             if (!(parameter is string enumString))
                 return false;
 
-            // Values with no named member, such as flag combinations or out-of-range casts, yield
-            // false.
-            if (!Enum.IsDefined(value.GetType(), value))
+            // A null value and values with no named member, such as flag combinations or
+            // out-of-range casts, yield false.
+            if (value is null || !Enum.IsDefined(value.GetType(), value))
                 return false;
 
             // The parameter must name a member of the bound value's enum type, matched
@@ -47,7 +47,7 @@ namespace Zendenix.Demo.Xhibit.Utils
             if (!(parameter is string enumString))
                 return true;
 
-            if (!Enum.IsDefined(value.GetType(), value))
+            if (value is null || !Enum.IsDefined(value.GetType(), value))
                 return true;
 
             var enumValue = Enum.Parse(value.GetType(), enumString);

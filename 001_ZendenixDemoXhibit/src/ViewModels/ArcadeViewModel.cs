@@ -117,23 +117,26 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         #region Timer
 
         /// <summary>
-        /// Runs on a timer thread, not the UI thread; the UI update below marshals itself to the
-        /// main thread.
+        /// Runs on a timer thread, not the UI thread; the machines are checked on the main thread,
+        /// where reader messages change them, and the UI update below marshals itself there too.
         /// </summary>
         void ManageKeepAlive(object sender, ElapsedEventArgs e)
         {
-            // Remove the ones who have not sent a keep alive for a while.
-            foreach(ArcadeMachine arc in _arcadeMachines.ToList())
+            Device.BeginInvokeOnMainThread(() =>
             {
-                // The active machine is never removed here, whatever its keep-alive state.
-                if (arc.IsActive)
-                    continue;
-
-                if (!arc.CheckKeepAlive())
+                // Remove the ones who have not sent a keep alive for a while.
+                foreach(ArcadeMachine arc in _arcadeMachines.ToList())
                 {
-                    _arcadeMachines.Remove(arc);
+                    // The active machine is never removed here, whatever its keep-alive state.
+                    if (arc.IsActive)
+                        continue;
+
+                    if (!arc.CheckKeepAlive())
+                    {
+                        _arcadeMachines.Remove(arc);
+                    }
                 }
-            }
+            });
 
             // Update UI - need to do this to raise the offline state.
             UpdateConnectedDevices();

@@ -7,6 +7,7 @@ using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.EventArguments;
 using Zendenix.MobileSdk.Abstraction.Interfaces;
 using GalaSoft.MvvmLight.Command;
+using Xamarin.Forms;
 
 namespace Zendenix.Demo.Xhibit.ViewModels
 {
@@ -27,10 +28,11 @@ namespace Zendenix.Demo.Xhibit.ViewModels
             ResetBoxConnectionState();
 
             // A new lambda is attached on every activation and never removed, so after repeated
-            // activations each tick runs the check several times.
+            // activations each tick runs the check several times. The check runs on the main
+            // thread, where reports arrive and the connect commands run.
             readerFoundReportChecker.Elapsed += (sender, args) =>
             {
-                CheckReaderFoundReportsTime();
+                Device.BeginInvokeOnMainThread(CheckReaderFoundReportsTime);
             };
 
             return System.Threading.Tasks.Task.CompletedTask;
@@ -245,7 +247,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         public RelayCommand ConnectBox1Command => _connectBox1Command ?? (_connectBox1Command = new RelayCommand(() =>
         {
             // The other boxes are hidden at once so only one connection attempt runs.
-            if(Box1Available && !connectedToReader)
+            if(Box1Available && !connectedToReader && !connectingToReader)
             {
                 Box2Available = false;
                 Box3Available = false;
@@ -259,7 +261,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         private RelayCommand _connectBox2Command;
         public RelayCommand ConnectBox2Command => _connectBox2Command ?? (_connectBox2Command = new RelayCommand(() =>
         {
-            if (Box2Available && !connectedToReader)
+            if (Box2Available && !connectedToReader && !connectingToReader)
             {
                 Box1Available = false;
                 Box3Available = false;
@@ -273,7 +275,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         private RelayCommand _connectBox3Command;
         public RelayCommand ConnectBox3Command => _connectBox3Command ?? (_connectBox3Command = new RelayCommand(() =>
         {
-            if (Box3Available && !connectedToReader)
+            if (Box3Available && !connectedToReader && !connectingToReader)
             {
                 Box1Available = false;
                 Box2Available = false;

@@ -36,7 +36,7 @@ namespace Zendenix.Demo.Xhibit.Models.CarCommands
         {
             if(data.Length < 2 || data[1] != Length)
             {
-                throw new ArgumentException($"Received unexpected Tag length for Tag {Tag}. Expected:{Length} Received:{data[1]}.");
+                throw new ArgumentException($"Received unexpected Tag length for Tag {Tag}. Expected:{Length} Received:{(data.Length < 2 ? "none" : data[1].ToString())}.");
             }
 
             var dataForTag = new byte[data[1]];

@@ -3,7 +3,7 @@ using Android.Runtime;
 namespace Com.Zendenix.Mobile.Sdk.Api
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zendenix.mobile.sdk.api']/interface[@name='IZendenixMobileSdkManager']"
-	[Register ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManager", "", "Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManagerInvoker")]
+	[Register ("com/zendenix/mobile/sdk/api/IZendenixMobileSdkManager", "", "Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManagerInvoker")]
 	public interface IZendenixMobileSdkManager : global::Android.Runtime.IJavaObject, global::Java.Interop.IJavaPeerable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zendenix.mobile.sdk.api']/interface[@name='IZendenixMobileSdkManager']/method[@name='connectToReader' and count(parameter)=2 and parameter[1][@type='com.zendenix.mobile.sdk.api.types.ReaderFoundReport'] and parameter[2][@type='int']]"

@@ -13,7 +13,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
     /// Java objects that already implement the interface, so the registered name must be the
     /// interface's JNI name.
     /// </summary>
-    [global::Android.Runtime.RegisterAttribute ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManager", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.RegisterAttribute ("com/zendenix/mobile/sdk/api/IZendenixMobileSdkManager", DoNotGenerateAcw=true)]
     internal class IZendenixMobileSdkManagerInvoker : global::Java.Lang.Object, global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api
         /// java_class_ref both read it, so the name must match the Java interface in slash form and
         /// the name in the RegisterAttribute above.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManager", typeof (IZendenixMobileSdkManagerInvoker));
+        static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/zendenix/mobile/sdk/api/IZendenixMobileSdkManager", typeof (IZendenixMobileSdkManagerInvoker));
 
         /// <summary>
         /// Class of the Java interface itself, shared by every instance and used only by Validate.

@@ -61,7 +61,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api {
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/zendenix/mobile/sdk/api/ZendenixMobileSdkManagerFactory", typeof (ZendenixMobileSdkManagerFactory));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zendenix.mobile.sdk.api']/class[@name='ZendenixMobileSdkManagerFactory']/method[@name='getInstance' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[global::Android.Runtime.Register ("getInstance", "(Landroid/content/Context;)Lcom/zendenix/mobile/sdk/api/ZendenixMobileSdkManager;", "")]
+		[global::Android.Runtime.Register ("getInstance", "(Landroid/content/Context;)Lcom/zendenix/mobile/sdk/api/IZendenixMobileSdkManager;", "")]
 		public static unsafe global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager GetInstance (global::Android.Content.Context? p0)
 		{
 			try {
@@ -69,7 +69,7 @@ namespace Com.Zendenix.Mobile.Sdk.Api {
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				// The key must match the Java name and signature exactly, or the lookup fails at
 				// run time.
-				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("getInstance.(Landroid/content/Context;)Lcom/zendenix/mobile/sdk/api/ZendenixMobileSdkManager;", __args);
+				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("getInstance.(Landroid/content/Context;)Lcom/zendenix/mobile/sdk/api/IZendenixMobileSdkManager;", __args);
 				// The wrapper takes ownership of the returned local reference. A null Java result
 				// comes back as null.
 				return global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.IZendenixMobileSdkManager> (__result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
