@@ -107,7 +107,7 @@ namespace Zendenix.Demo.Xhibit.Droid
         private void SdkManager_BackendFileChanged(Zendenix.MobileSdk.Abstraction.Interfaces.INeonFile obj)
         {
             // Ignore other changes
-            if (obj.FileState != NeonFileState.Deployed || obj.LcProjectId != 55456148)
+            if (obj.FileState != NeonFileState.Deployed || obj.LcProjectId != LcConstants.PROJECT_ID_CAR)
             {
                 return;
             }

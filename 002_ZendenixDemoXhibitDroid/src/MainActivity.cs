@@ -118,7 +118,7 @@ namespace Zendenix.Demo.Xhibit.Droid
         void CreateNotificationChannel()
         {
             // Notification channels exist only from API 26.
-            if ((int)Build.VERSION.SdkInt < 26)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 return;
             }
@@ -138,13 +138,13 @@ namespace Zendenix.Demo.Xhibit.Droid
 
         private void StyleTaskDescription()
         {
-			if ((int)Build.VERSION.SdkInt >= 28)
+			if (Build.VERSION.SdkInt >= BuildVersionCodes.P)
 			{
                 // From API 28 the task description takes an icon resource id; API 21 to 27 need a
                 // decoded bitmap, and older versions have no task description.
                 SetTaskDescription(new ActivityManager.TaskDescription(null, Resource.Mipmap.AppIcon_New, new Android.Graphics.Color(ContextCompat.GetColor(CrossCurrentActivity.Current.Activity, Resource.Color.white))));
             }
-            else if ((int)Build.VERSION.SdkInt < 21)
+            else if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
             {
                 return;
             }

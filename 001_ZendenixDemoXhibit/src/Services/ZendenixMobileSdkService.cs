@@ -29,7 +29,7 @@ namespace Zendenix.Demo.Xhibit.Services
         /// <summary>
         /// Project id whose deployed file carries the user's GUID in its metadata.
         /// </summary>
-        private const long USER_MARKER_PROJECT_ID = 56163002L;
+        private const long USER_MARKER_PROJECT_ID = LcConstants.PROJECT_ID_MARKER;
         private readonly IZendenixMobileSdkManager _sdkManager;
         private readonly IAlertViewService _alertViewService;
         /// <summary>

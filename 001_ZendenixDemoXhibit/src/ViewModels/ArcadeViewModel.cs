@@ -5,6 +5,7 @@ using System.Timers;
 using GalaSoft.MvvmLight.Command;
 using Zendenix.Demo.Xhibit.Models;
 using Zendenix.Demo.Xhibit.Mvvm;
+using Zendenix.Demo.Xhibit.Utils;
 using Zendenix.MobileSdk.Abstraction;
 using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.EventArguments;
@@ -45,7 +46,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         #region ViewModelBase
 
         public override string Title => "Arcade";
-        public override long ProjectId => 40240990;
+        public override long ProjectId => LcConstants.PROJECT_ID_ARCADE;
         public override RfInterface PreferredBleRole => RfInterface.BluetoothLeCentral;
 
         /// <summary>

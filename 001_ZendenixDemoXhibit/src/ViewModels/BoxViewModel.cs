@@ -2,6 +2,7 @@ using System;
 using System.Timers;
 using Zendenix.Demo.Xhibit.Models;
 using Zendenix.Demo.Xhibit.Mvvm;
+using Zendenix.Demo.Xhibit.Utils;
 using Zendenix.MobileSdk.Abstraction;
 using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.EventArguments;
@@ -20,7 +21,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         #region ViewModelBase
 
         public override string Title => "Wakeup";
-        public override long ProjectId => 73517521;
+        public override long ProjectId => LcConstants.PROJECT_ID_BOX;
         public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
         protected override System.Threading.Tasks.Task DidBecomeActiveProjectAsync()

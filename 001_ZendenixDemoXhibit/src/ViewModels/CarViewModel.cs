@@ -8,6 +8,7 @@ using Zendenix.Demo.Xhibit.Controls;
 using Zendenix.Demo.Xhibit.Models;
 using Zendenix.Demo.Xhibit.Models.CarCommands;
 using Zendenix.Demo.Xhibit.Mvvm;
+using Zendenix.Demo.Xhibit.Utils;
 using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.Interfaces;
 using Rg.Plugins.Popup.Services;
@@ -26,7 +27,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override string Title => "Car";
 
-        public override long ProjectId => 55456148;
+        public override long ProjectId => LcConstants.PROJECT_ID_CAR;
 
         public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 

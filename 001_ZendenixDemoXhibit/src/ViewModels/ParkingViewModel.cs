@@ -5,6 +5,7 @@ using System.Timers;
 using GalaSoft.MvvmLight.Command;
 using Zendenix.Demo.Xhibit.Models;
 using Zendenix.Demo.Xhibit.Mvvm;
+using Zendenix.Demo.Xhibit.Utils;
 using Zendenix.MobileSdk.Abstraction;
 using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.EventArguments;
@@ -17,7 +18,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
     {
         public override string Title => "Parking";
 
-        public override long ProjectId => 55453796;
+        public override long ProjectId => LcConstants.PROJECT_ID_PARKING;
 
         public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 

@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Zendenix.Demo.Xhibit.Mvvm;
+using Zendenix.Demo.Xhibit.Utils;
 using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.Interfaces;
 
@@ -15,7 +16,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
         public override string Title => "QR-Code";
 
-        public override long ProjectId => 56163002;
+        public override long ProjectId => LcConstants.PROJECT_ID_MARKER;
 
         public override RfInterface PreferredBleRole => RfInterface.BluetoothLePeripheral;
 
