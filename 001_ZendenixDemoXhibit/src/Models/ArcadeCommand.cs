@@ -32,8 +32,7 @@ namespace Zendenix.Demo.Xhibit.Models
             ArcadeCommandType cmdType = ArcadeCommandType.Unknown;
             if (sourceObj != null && sourceObj.TryGetValue("msg", out var cmdObj))
             {
-                string cmdStr = cmdObj as string;
-                cmdType = CommandTypeFromString(cmdStr);
+                cmdType = CommandTypeFromString(cmdObj as string);
             }
 
             ArcadeCommand cmd = new ArcadeCommand(cmdType);

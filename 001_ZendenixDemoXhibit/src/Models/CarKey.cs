@@ -172,11 +172,9 @@ namespace Zendenix.Demo.Xhibit.Models
                 RemainingTrunkOpenings = (byte)trunkAccessCount;
             }
 
-            var validFrom = TryGetDateTimeValueFromMetadataKey(neonFile, "CarKeyValidFrom");
-            ValidFrom = validFrom;
+            ValidFrom = TryGetDateTimeValueFromMetadataKey(neonFile, "CarKeyValidFrom");
 
-            var validTo = TryGetDateTimeValueFromMetadataKey(neonFile, "CarKeyValidTo");
-            ValidTo = validTo;
+            ValidTo = TryGetDateTimeValueFromMetadataKey(neonFile, "CarKeyValidTo");
 
             UpdateCarNameFromNeonFile(neonFile);
         }

@@ -259,11 +259,9 @@ namespace Zendenix.Demo.Xhibit.ViewModels
 
             // Every state other than ConnectPending, DisconnectPending included, gets Disconnect
             // as the reply.
-            var cmdToReader = arcadeMachine.State == ArcadeMachineState.ConnectPending
+            return arcadeMachine.State == ArcadeMachineState.ConnectPending
                 ? new ArcadeCommand(ArcadeCommandType.Connect)
                 : new ArcadeCommand(ArcadeCommandType.Disconnect);
-
-            return cmdToReader;
         }
 
         /// <summary>

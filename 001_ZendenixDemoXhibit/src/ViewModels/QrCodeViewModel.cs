@@ -69,7 +69,7 @@ namespace Zendenix.Demo.Xhibit.ViewModels
             {
                 // Builds the QR payload, for example {"xhibitId":"abc"} for the id abc; the value
                 // is inserted without escaping.
-                GuidString = @"{""xhibitId"":""" + $"{guidMeta.StringValue}" + @"""}";
+                GuidString = @"{""xhibitId"":""" + guidMeta.StringValue + @"""}";
                 HasDeployedMarker = true;
             }
             else

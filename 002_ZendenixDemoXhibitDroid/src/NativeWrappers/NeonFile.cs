@@ -8,8 +8,6 @@ using Native = Com.Zendenix.Mobile.Sdk.Api.Types;
 using Zendenix.MobileSdk.Abstraction.Enums;
 using Zendenix.MobileSdk.Abstraction.Interfaces;
 
-using Java.Lang;
-
 namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
 {
     /// <summary>
@@ -106,11 +104,7 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
 
         public string StringValue => this._nativeValue.StringValue;
 
-        /// <summary>
-        /// The native value is cast to a Java Number before unboxing, so a value that is not a
-        /// Number throws on the cast.
-        /// </summary>
-        public long LongValue => ((Number)this._nativeValue.LongValue).LongValue();
+        public long LongValue => this._nativeValue.LongValue.LongValue();
 
         public string Base64binaryValue => this._nativeValue.Base64binaryValue;
     }

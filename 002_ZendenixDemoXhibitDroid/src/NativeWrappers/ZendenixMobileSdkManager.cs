@@ -497,21 +497,21 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
 			  Com.Zendenix.Mobile.Sdk.Api.Types.INeonFile p0)
 		{
 			BackendNeonFileChanged(
-				  (Zendenix.MobileSdk.Abstraction.Interfaces.INeonFile)new NeonFile(p0));
+				  new NeonFile(p0));
 		}
 
         public void BackendRequestAddNeonFileDoneEvent(
               Com.Zendenix.Mobile.Sdk.Api.Types.ISdkStatus p0)
         {
             BackendRequestAddNeonFileDone(
-                  (Zendenix.MobileSdk.Abstraction.Interfaces.ISdkStatus)new SdkStatus(p0));
+                  new SdkStatus(p0));
         }
 
         public void BackendRequestRemoveNeonFileDoneEvent(
               Com.Zendenix.Mobile.Sdk.Api.Types.ISdkStatus p0)
         {
             BackendRequestRemoveNeonFileDone(
-                  (Zendenix.MobileSdk.Abstraction.Interfaces.ISdkStatus)new SdkStatus(p0));
+                  new SdkStatus(p0));
         }
 
         public void ReaderReadNeonFileEvent(
@@ -522,7 +522,7 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
             // below.
             ReaderReadNeonFile(
                   new ReaderReadNeonFileEventArgs(
-                        (Zendenix.MobileSdk.Abstraction.Interfaces.INeonFile)new NeonFile(p0),
+                        new NeonFile(p0),
                          p1.Value
                          ));
         }
@@ -532,7 +532,7 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
         {
             ReaderWriteNeonFile(
                   new ReaderWriteNeonFileEventArgs(
-                        (Zendenix.MobileSdk.Abstraction.Interfaces.INeonFile)new NeonFile(p0),
+                        new NeonFile(p0),
                          p1.Value
                          ));
         }

@@ -58,7 +58,7 @@ namespace Zendenix.Demo.Xhibit.Models.CarCommands
         {
             byte[] yearValByData = new byte[] { data[0], data[1] };
             ConvertToBigEndianIfNeeded(yearValByData);
-            return new DateTime((int)BitConverter.ToUInt16(yearValByData,0), (int)data[2], (int)data[3], (int)data[4], (int)data[5], (int)data[6]);
+            return new DateTime(BitConverter.ToUInt16(yearValByData,0), data[2], data[3], data[4], data[5], data[6]);
         }
 
         /// <summary>
