@@ -152,9 +152,9 @@ namespace Zendenix.Demo.Xhibit.Services
         /// </summary>
         public Task PopToRootOnCurrentStack() => PopToRootOnStack(_navigationPage.CurrentPage);
 
-        private async Task PopToRootOnStack(Page currentPage)
+        private async Task PopToRootOnStack(Page tabPage)
         {
-            if (currentPage is NavigationPage navPage)
+            if (tabPage is NavigationPage navPage)
             {
                 foreach (var p in navPage.Navigation.NavigationStack.Skip(1))
                 {

@@ -22,10 +22,10 @@ namespace Zendenix.Demo.Xhibit.Services
         /// <summary>
         /// DateTime.MinValue means no synchronization has happened yet.
         /// </summary>
-        private static readonly DateTime LastSynchronizatioDateTimeDefault = DateTime.MinValue;
+        private static readonly DateTime LastSynchronizationDateTimeDefault = DateTime.MinValue;
         public DateTime LastSynchronizationDateTime
         {
-            get => Preferences.Get(LastSynchronizationDateTimeKey, LastSynchronizatioDateTimeDefault);
+            get => Preferences.Get(LastSynchronizationDateTimeKey, LastSynchronizationDateTimeDefault);
             set => Preferences.Set(LastSynchronizationDateTimeKey, value);
         }
 

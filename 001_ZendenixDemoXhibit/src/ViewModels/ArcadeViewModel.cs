@@ -345,13 +345,13 @@ namespace Zendenix.Demo.Xhibit.ViewModels
         /// Nothing is sent when serialization gives null. Always sent over the BLE central interface,
         /// matching PreferredBleRole.
         /// </summary>
-        void SendArcadeCommand(ArcadeCommand cmd, bool encryped)
+        void SendArcadeCommand(ArcadeCommand cmd, bool encrypted)
         {
             var data = cmd.ToJsonByteData();
 
             if (data != null)
             {
-                var mode = (encryped)
+                var mode = (encrypted)
                     ? LcMessageMode.Encrypted
                     : LcMessageMode.Clear;
 

@@ -139,9 +139,9 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
             }
             // This throws for any push type other than Gcm or Fcm. Because the token is checked
             // first, a bad token is reported ahead of a bad push type.
-            var pushtype = GetNativeZendenixMobileSdkPushType(pushType);
+            var zendenixPushType = GetNativeZendenixMobileSdkPushType(pushType);
 
-            _nativeManager.InitiateRegistrationWithBackend(publicRegistrationId, GetNativeLcConfirmationMethod(confirmationMethod), token, pushtype);
+            _nativeManager.InitiateRegistrationWithBackend(publicRegistrationId, GetNativeLcConfirmationMethod(confirmationMethod), token, zendenixPushType);
         }
 
         public void RegisterWithBackend(string token)
@@ -469,9 +469,9 @@ namespace Zendenix.Demo.Xhibit.Droid.NativeWrappers
 		/// This uses the same wrapper-only rule as the direct casts above. A null argument gives
 		/// null rather than throwing here, and that null is then passed to the native SDK.
 		/// </summary>
-		private Com.Zendenix.Mobile.Sdk.Api.Types.INeonFile GetNativeNeonFile(INeonFile zendenixNeonFile)
+		private Com.Zendenix.Mobile.Sdk.Api.Types.INeonFile GetNativeNeonFile(INeonFile neonFile)
 		{
-			return ((NeonFile)zendenixNeonFile).NativeFile;
+			return ((NeonFile)neonFile).NativeFile;
 		}
 
 		/// <summary>

@@ -65,11 +65,11 @@ namespace Zendenix.Demo.Xhibit.Models.CarCommands
         /// Reverses the array in place on little-endian hosts, so BitConverter reads the bytes as
         /// big-endian.
         /// </summary>
-        protected void ConvertToBigEndianIfNeeded(byte[] dataAddr)
+        protected void ConvertToBigEndianIfNeeded(byte[] data)
         {
             if (BitConverter.IsLittleEndian)
             {
-                Array.Reverse(dataAddr);
+                Array.Reverse(data);
             }
         }
     }

@@ -250,16 +250,16 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 			// A managed null becomes a null Java reference, for which Java's valueOf throws. The
 			// name must be the Java constant name, e.g. "GENERAL_ERROR", not the property name
 			// "GeneralError". An unknown name also makes Java throw.
-			var p0_ = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0_);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.SdkErrorReasonSdkError> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Released in finally so the local string reference does not leak when valueOf
 				// throws.
-				JNIEnv.DeleteLocalRef (p0_);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 

@@ -94,15 +94,15 @@ namespace Com.Zendenix.Mobile.Sdk.Api.Types {
 			const string __id = "valueOf.(Ljava/lang/String;)Lcom/zendenix/mobile/sdk/api/types/SdkErrorReason$Type;";
 			// Expects the Java constant name, such as "SDK_ERROR", not "SdkError". An unknown or
 			// null name makes Java throw.
-			var p0_ = JNIEnv.NewString (p0);
+			var native_p0 = JNIEnv.NewString (p0);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0_);
+				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Zendenix.Mobile.Sdk.Api.Types.SdkErrorReasonType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Freed in finally so the string reference is released even when valueOf throws.
-				JNIEnv.DeleteLocalRef (p0_);
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
