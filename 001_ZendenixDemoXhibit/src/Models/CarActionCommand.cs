@@ -15,7 +15,7 @@ namespace Zendenix.Demo.Xhibit.Models
         public byte[] ToByte()
         {
             // Each entry is sized as payload length plus a two-byte tag and length header, e.g.
-            // payloads of 3 and 1 bytes give 4 + 5 + 3 = 12... rather 5 + 3 = 8 bytes; this relies
+            // payloads of 3 and 1 bytes give 5 + 3 = 8 bytes; this relies
             // on ToBytes returning exactly Length + 2 bytes.
             var result = new byte[Tags.Sum(tagPair => tagPair.Value.Length + 2)];
             int i = 0;
