@@ -1,7 +1,8 @@
 // Stands in for the maker's native mobile SDK, its backend server and its readers, so the shared app runs without a
 // phone: registrations and NEON files come from a JSON backend file (backend.json shipped inside, or BackendFile),
 // the device's registration and files are kept in sdk-state.json in the data folder, and tests play the readers and
-// the device's radios through the public methods at the end. Written from what the callers in 001 and 002 need.
+// the device's radios through the public methods at the end. Written from what the callers in the shared app and
+// the Android head need.
 // Like native callbacks, every event is raised later, in order, on one background thread of its own.
 
 using System;
